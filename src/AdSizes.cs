@@ -1,0 +1,1 @@
+public enum AdSizes { Large, Small }

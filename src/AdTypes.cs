@@ -1,0 +1,1 @@
+public enum AdTypes { UnKnown, Interstitial, Video, Rewarded, CPOverAll, CPCategory }
